@@ -8,7 +8,7 @@ public class UnitMapper : MonoBehaviour {
 	public Vector2 worldToCellPoint(Vector3 worldPos){
 		var ret = worldPos - screenCenter + screenSize * 0.5f;
 		ret.Scale (new Vector3 (1f / cellSize.x, 1f / cellSize.y, 1f));
-		return new Vector2 (ret.x + 0.5f, cellCount.y - 0.5f - ret.y);
+		return new Vector2 (ret.x - 0.5f, cellCount.y - 0.5f - ret.y);
 	}
 	public Vector3 cellToWorldPoint(Vector2 cellPos){
 		// Row 0 is the top row, and the 0.5 offset returns the cell centre.

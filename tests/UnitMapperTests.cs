@@ -11,4 +11,10 @@ public class UnitMapperTests {
 	}
 	[TestMethod]
 	public void FitsGridToScreen () => Assert.AreEqual (new Vector2 (11, 9), mapper.cellCount);
+	[TestMethod]
+	public void MapsCellCentreBothWays () {
+		var centre = mapper.cellToWorldPoint (new Vector2 (3, 0));
+		Assert.AreEqual (new Vector3 (7, 17, 0), centre);
+		Assert.AreEqual (new Vector2 (3, 0), mapper.worldToCellPoint (centre));
+	}
 }
